@@ -30,4 +30,64 @@ namespace qlyClients.qlyService {
         [System.ServiceModel.OperationContractAttribute(Action="", ReplyAction="*")]
         qlyClients.qlyService.initSwapDataResponse initSwapData(qlyClients.qlyService.initSwapData request);
     }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class upload {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class uploadResponse {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class swapDataDown {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class swapDataDownResponse {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class heartBeatMon {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class heartBeatMonResponse {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class hotelCodePush {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class hotelCodePushResponse {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class syncPermission {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class syncPermissionResponse {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class initSwapData {
+    }
+    
+    /// <remarks/>
+    [System.ServiceModel.MessageContractAttribute(WrapperNamespace="http://service.swap.melrevio.com/")]
+    public partial class initSwapDataResponse {
+    }
 }
